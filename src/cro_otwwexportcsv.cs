@@ -725,7 +725,7 @@ namespace GeneXus.Programs
 		/// There are five data stores, and only the default one has a provider field, pr_default.
 		/// The P00B52 buffers belong to the same class as pr_default.
 		/// </summary>
-		private IGxDataStore dsEvvorioReport ;
+		private IGxDataStore dsSytaVia ;
 		private IGxDataStore dsAzure ;
 		private IGxDataStore dsActa ;
 		private IGxDataStore dsGAM ;

@@ -1,0 +1,14 @@
+using System;
+using GeneXus.Application;
+using GeneXus.Utils;
+namespace GeneXus.Programs.wwpbaseobjects {
+   public class SdtWWPContext : GxUserType
+   {
+      public SdtWWPContext( IGxContext context )
+      {
+         this.context = context;
+      }
+
+   }
+
+}

@@ -1,0 +1,60 @@
+using System;
+using GeneXus.Application;
+using GeneXus.Utils;
+namespace GeneXus.Programs.wwpbaseobjects {
+   public class SdtWWPGridState : GxUserType
+   {
+      public SdtWWPGridState( IGxContext context )
+      {
+         this.context = context;
+         gxTv_SdtWWPGridState_Filtervalues = new GXBaseCollection<SdtWWPGridState_FilterValue>();
+         gxTv_SdtWWPGridState_Dynamicfilters = new GXBaseCollection<SdtWWPGridState_DynamicFilter>();
+      }
+
+      public short gxTpr_Orderedby
+      {
+         get {
+            return gxTv_SdtWWPGridState_Orderedby ;
+         }
+
+         set {
+            gxTv_SdtWWPGridState_Orderedby = value;
+         }
+
+      }
+
+      public bool gxTpr_Ordereddsc
+      {
+         get {
+            return gxTv_SdtWWPGridState_Ordereddsc ;
+         }
+
+         set {
+            gxTv_SdtWWPGridState_Ordereddsc = value;
+         }
+
+      }
+
+      public GXBaseCollection<SdtWWPGridState_FilterValue> gxTpr_Filtervalues
+      {
+         get {
+            return gxTv_SdtWWPGridState_Filtervalues ;
+         }
+
+      }
+
+      public GXBaseCollection<SdtWWPGridState_DynamicFilter> gxTpr_Dynamicfilters
+      {
+         get {
+            return gxTv_SdtWWPGridState_Dynamicfilters ;
+         }
+
+      }
+
+      protected short gxTv_SdtWWPGridState_Orderedby ;
+      protected bool gxTv_SdtWWPGridState_Ordereddsc ;
+      protected GXBaseCollection<SdtWWPGridState_FilterValue> gxTv_SdtWWPGridState_Filtervalues ;
+      protected GXBaseCollection<SdtWWPGridState_DynamicFilter> gxTv_SdtWWPGridState_Dynamicfilters ;
+   }
+
+}

@@ -1,0 +1,69 @@
+using System;
+using GeneXus.Application;
+using GeneXus.Procedure;
+using GeneXus.Utils;
+namespace GeneXus.Programs.wwpbaseobjects {
+   public class wwp_columnselector_updatecolumns : GXProcedure
+   {
+      public wwp_columnselector_updatecolumns( IGxContext context )
+      {
+         this.context = context;
+         IsMain = false;
+      }
+
+      /// <summary>
+      /// Applies a saved selector to the current one: each current column found by name in the
+      /// saved selector takes its visibility and order, saved columns unknown here are dropped,
+      /// and the orders are then renumbered from 0 without moving the columns.
+      /// </summary>
+      public void execute( ref SdtWWPColumnsSelector aP0_ColumnsSelectorSaved ,
+                           ref SdtWWPColumnsSelector aP1_ColumnsSelector )
+      {
+         this.AV8ColumnsSelectorSaved = aP0_ColumnsSelectorSaved;
+         this.AV9ColumnsSelector = aP1_ColumnsSelector;
+         executePrivate();
+         aP0_ColumnsSelectorSaved=this.AV8ColumnsSelectorSaved;
+         aP1_ColumnsSelector=this.AV9ColumnsSelector;
+      }
+
+      void executePrivate( )
+      {
+         AV12GXV1 = 1;
+         while ( AV12GXV1 <= AV9ColumnsSelector.gxTpr_Columns.Count )
+         {
+            AV10Column = ((SdtWWPColumnsSelector_Column)AV9ColumnsSelector.gxTpr_Columns.Item(AV12GXV1));
+            AV13GXV2 = 1;
+            while ( AV13GXV2 <= AV8ColumnsSelectorSaved.gxTpr_Columns.Count )
+            {
+               AV11ColumnSaved = ((SdtWWPColumnsSelector_Column)AV8ColumnsSelectorSaved.gxTpr_Columns.Item(AV13GXV2));
+               if ( StringUtil.StrCmp(AV11ColumnSaved.gxTpr_Columnname, AV10Column.gxTpr_Columnname) == 0 )
+               {
+                  AV10Column.gxTpr_Isvisible = AV11ColumnSaved.gxTpr_Isvisible;
+                  AV10Column.gxTpr_Order = AV11ColumnSaved.gxTpr_Order;
+                  break;
+               }
+               AV13GXV2 = (int)(AV13GXV2+1);
+            }
+            AV12GXV1 = (int)(AV12GXV1+1);
+         }
+         AV14ColumnsSorted = new SdtWWPColumnsSelector(context);
+         AV14ColumnsSorted.gxTpr_Columns.AddRange(AV9ColumnsSelector.gxTpr_Columns);
+         AV14ColumnsSorted.gxTpr_Columns.Sort("Order");
+         AV12GXV1 = 1;
+         while ( AV12GXV1 <= AV14ColumnsSorted.gxTpr_Columns.Count )
+         {
+            ((SdtWWPColumnsSelector_Column)AV14ColumnsSorted.gxTpr_Columns.Item(AV12GXV1)).gxTpr_Order = (short)(AV12GXV1-1);
+            AV12GXV1 = (int)(AV12GXV1+1);
+         }
+      }
+
+      private int AV12GXV1 ;
+      private int AV13GXV2 ;
+      private SdtWWPColumnsSelector AV8ColumnsSelectorSaved ;
+      private SdtWWPColumnsSelector AV9ColumnsSelector ;
+      private SdtWWPColumnsSelector AV14ColumnsSorted ;
+      private SdtWWPColumnsSelector_Column AV10Column ;
+      private SdtWWPColumnsSelector_Column AV11ColumnSaved ;
+   }
+
+}
