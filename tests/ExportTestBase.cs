@@ -71,6 +71,31 @@ namespace CroOtWwExportCsv.Tests
          return File.ReadAllLines(Assert.Single(ExportFiles()));
       }
 
+      protected static string GridState( int orderedBy = 0, bool orderedDsc = false, string[] filterValues = null, string[] dynamicFilters = null )
+      {
+         return "<WWPGridState><OrderedBy>" + orderedBy + "</OrderedBy><OrderedDsc>" + (orderedDsc ? "true" : "false") + "</OrderedDsc>"
+            + "<FilterValues>" + String.Concat(filterValues ?? new string[0]) + "</FilterValues>"
+            + "<DynamicFilters>" + String.Concat(dynamicFilters ?? new string[0]) + "</DynamicFilters></WWPGridState>";
+      }
+
+      protected static string FilterValue( string name, string value, string valueTo = "" )
+      {
+         return "<FilterValue><Name>" + name + "</Name><Value>" + value + "</Value><ValueTo>" + valueTo + "</ValueTo></FilterValue>";
+      }
+
+      protected static string DynamicFilter( string selected, int op, string value, string valueTo = "" )
+      {
+         return "<DynamicFilter><Selected>" + selected + "</Selected><Operator>" + op + "</Operator><Value>" + value + "</Value><ValueTo>" + valueTo + "</ValueTo></DynamicFilter>";
+      }
+
+      // The CCS of each exported row, in file order; a grid state given goes to the session first.
+      protected string[] ExportedCcs( string gridState = null )
+      {
+         if ( gridState != null )
+            Context.GetSession().Set("CRO_OTWWGridState", gridState);
+         return Export().Skip(1).Select(line => line.Split(';')[0]).ToArray();
+      }
+
       public virtual void Dispose( )
       {
          Context.CloseConnections();
