@@ -68,8 +68,10 @@ namespace GeneXus.Application
       {
          if ( physicalPath != null )
             return physicalPath;
+         // The application root as the web host gives it (Mono's PhysicalApplicationPath is only
+         // set inside a hosted application domain).
          if ( HttpContext != null )
-            return HttpContext.Request.PhysicalApplicationPath;
+            return ((HttpWorkerRequest)((IServiceProvider)HttpContext).GetService(typeof(HttpWorkerRequest))).GetAppPathTranslated();
          return Directory.GetCurrentDirectory();
       }
 
