@@ -68,7 +68,7 @@ namespace GeneXus.Utils
          {
             action();
          }
-         catch ( Exception e ) when ( e is IOException || e is UnauthorizedAccessException || e is NullReferenceException || e is ArgumentException )
+         catch ( Exception e ) when ( e is IOException || e is UnauthorizedAccessException || e is ArgumentException )
          {
             ErrCode = -1;
             ErrDescription = e.Message;
