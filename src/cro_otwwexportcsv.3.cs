@@ -1264,9 +1264,7 @@ public partial class cro_otwwexportcsv : GXWebProcedure, System.Web.SessionState
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_LecturaKM") == 0 )
                {
-                  // Written as a number 12 characters wide with no decimals, so a short reading
-                  // carries leading spaces. For example, 15000 becomes "       15000".
-                  AV15TextFileLine += StringUtil.Str( (decimal)(A874CRO_LecturaKM), 12, 0);
+                  AV15TextFileLine += StringUtil.Trim( StringUtil.Str( (decimal)(A874CRO_LecturaKM), 12, 0));
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_LimitePedido") == 0 )
                {

@@ -11,7 +11,7 @@ namespace CroOtWwExportCsv.Tests
       public void EachRowIsOneLineWithItsValuesFormatted( )
       {
          Insert("C1", "100", "A", ("CRO_Cliente", "Acme; Ltd\nNorth"), ("CRO_Patente", "=SUM(A1)"), ("CRO_Homologado", 1),
-            ("CRO_FechaDev", "2024-03-05"), ("CRO_CargaHora", "10:30"), ("CRO_CargaUsuario", "ana;b"), ("CRO_LecturaKM", 123456789012L),
+            ("CRO_FechaDev", "2024-03-05"), ("CRO_CargaHora", "10:30"), ("CRO_CargaUsuario", "ana;b"), ("CRO_LecturaKM", 15000L),
             ("CRO_Texto", "-1"), ("CRO_Registro", "1999-12-31"));
          Insert("C2", "200", "B");
 
@@ -30,7 +30,7 @@ namespace CroOtWwExportCsv.Tests
          Assert.Equal("ana,b".PadRight(30), value("Carga Usuario"));
          Assert.Equal("'-1", value("Texto"));
          Assert.Equal("31/12/99", value("Registro"));
-         Assert.Equal("123456789012", value("Lectura KM"));
+         Assert.Equal("15000", value("Lectura KM"));
          string[] empty = lines[2].Split(';');
          Assert.Equal(new[] { "C2", "200", "B", "", "" }, empty.Take(5));
          Assert.Equal("0", empty[Array.IndexOf(header, "Homologado")]);
