@@ -713,10 +713,10 @@ public partial class cro_otwwexportcsv : GXWebProcedure, System.Web.SessionState
          }
          // Walks the column selector in its stored order, which sets the order of fields in every
          // exported line. The selector collection is indexed from 1.
-         AV282GXV2 = 1 ;
-         while ( AV282GXV2 <= ((System.Collections.Generic.List<GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column>)AV16ColumnsSelector.gxTpr_Columns).Count )
+         AV282RowColumnIndex = 1 ;
+         while ( AV282RowColumnIndex <= ((System.Collections.Generic.List<GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column>)AV16ColumnsSelector.gxTpr_Columns).Count )
          {
-            AV18ColumnsSelector_Column = ((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV16ColumnsSelector.gxTpr_Columns.Item(AV282GXV2));
+            AV18ColumnsSelector_Column = ((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV16ColumnsSelector.gxTpr_Columns.Item(AV282RowColumnIndex));
             // Hidden columns add neither a value nor a separator.
             if ( AV18ColumnsSelector_Column.gxTpr_Isvisible )
             {
@@ -1789,7 +1789,7 @@ public partial class cro_otwwexportcsv : GXWebProcedure, System.Web.SessionState
                // after the loop it holds the number of orders times the number of visible columns.
                AV25VisibleColumnCount = (int)(AV25VisibleColumnCount+1);
             }
-            AV282GXV2 = (int)(AV282GXV2+1);
+            AV282RowColumnIndex = (int)(AV282RowColumnIndex+1);
          }
          // Runs after the line is complete and before it is written. If it asks to return, the
          // cursor is closed first, and the line for this order is not written.

@@ -136,10 +136,10 @@ namespace GeneXus.Programs {
          AV29OrderedBy = (short)(AV45GridState.gxTpr_Orderedby);
          AV30OrderedDsc = AV45GridState.gxTpr_Ordereddsc;
          // The filter collection is 1-based, so the index runs from 1 to Count inclusive.
-         AV283GXV3 = 1;
-         while ( AV283GXV3 <= AV45GridState.gxTpr_Filtervalues.Count )
+         AV283FilterValueIndex = 1;
+         while ( AV283FilterValueIndex <= AV45GridState.gxTpr_Filtervalues.Count )
          {
-            AV46GridStateFilterValue = ((GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_FilterValue)AV45GridState.gxTpr_Filtervalues.Item(AV283GXV3));
+            AV46GridStateFilterValue = ((GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_FilterValue)AV45GridState.gxTpr_Filtervalues.Item(AV283FilterValueIndex));
             // Names are matched exactly and case-sensitively against upper-case keys. A name that
             // matches no key is skipped. If a name appears more than once, its last value wins.
             if ( StringUtil.StrCmp(AV46GridStateFilterValue.gxTpr_Name, "TFCRO_CCS") == 0 )
@@ -279,7 +279,7 @@ namespace GeneXus.Programs {
             {
                AV112TFCRO_CargaUsuario_Sel = AV46GridStateFilterValue.gxTpr_Value;
             }
-            AV283GXV3 = (int)(AV283GXV3+1);
+            AV283FilterValueIndex = (int)(AV283FilterValueIndex+1);
          }
          // Runs after every filter has been read, so it sees the fully restored state. Its
          // returnInSub result is passed up to the caller.

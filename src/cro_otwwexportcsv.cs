@@ -67,12 +67,12 @@ namespace GeneXus.Programs
 		private short AV29OrderedBy ;
 		private int AV14Random ;
 		/// <summary>
-		/// There are three int counters, AV159GXV1, AV282GXV2 and AV283GXV3. Their numbers do not
-		/// follow the AV sequence of the fields around them.
+		/// The 1-based loop counters over the header's columns, each row's columns and the grid
+		/// state's filter values.
 		/// </summary>
-		private int AV159GXV1 ;
-		private int AV282GXV2 ;
-		private int AV283GXV3 ;
+		private int AV159HeaderColumnIndex ;
+		private int AV282RowColumnIndex ;
+		private int AV283FilterValueIndex ;
 		/// <summary>
 		/// LecturaKM is the only 64-bit column. Its buffer is long[], so narrowing this field would
 		/// no longer match the array it is read from.

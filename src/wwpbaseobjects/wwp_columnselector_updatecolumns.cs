@@ -28,37 +28,37 @@ namespace GeneXus.Programs.wwpbaseobjects {
 
       void executePrivate( )
       {
-         AV12GXV1 = 1;
-         while ( AV12GXV1 <= AV9ColumnsSelector.gxTpr_Columns.Count )
+         AV12ColumnIndex = 1;
+         while ( AV12ColumnIndex <= AV9ColumnsSelector.gxTpr_Columns.Count )
          {
-            AV10Column = ((SdtWWPColumnsSelector_Column)AV9ColumnsSelector.gxTpr_Columns.Item(AV12GXV1));
-            AV13GXV2 = 1;
-            while ( AV13GXV2 <= AV8ColumnsSelectorSaved.gxTpr_Columns.Count )
+            AV10Column = ((SdtWWPColumnsSelector_Column)AV9ColumnsSelector.gxTpr_Columns.Item(AV12ColumnIndex));
+            AV13SavedColumnIndex = 1;
+            while ( AV13SavedColumnIndex <= AV8ColumnsSelectorSaved.gxTpr_Columns.Count )
             {
-               AV11ColumnSaved = ((SdtWWPColumnsSelector_Column)AV8ColumnsSelectorSaved.gxTpr_Columns.Item(AV13GXV2));
+               AV11ColumnSaved = ((SdtWWPColumnsSelector_Column)AV8ColumnsSelectorSaved.gxTpr_Columns.Item(AV13SavedColumnIndex));
                if ( StringUtil.StrCmp(AV11ColumnSaved.gxTpr_Columnname, AV10Column.gxTpr_Columnname) == 0 )
                {
                   AV10Column.gxTpr_Isvisible = AV11ColumnSaved.gxTpr_Isvisible;
                   AV10Column.gxTpr_Order = AV11ColumnSaved.gxTpr_Order;
                   break;
                }
-               AV13GXV2 = (int)(AV13GXV2+1);
+               AV13SavedColumnIndex = (int)(AV13SavedColumnIndex+1);
             }
-            AV12GXV1 = (int)(AV12GXV1+1);
+            AV12ColumnIndex = (int)(AV12ColumnIndex+1);
          }
          AV14ColumnsSorted = new SdtWWPColumnsSelector(context);
          AV14ColumnsSorted.gxTpr_Columns.AddRange(AV9ColumnsSelector.gxTpr_Columns);
          AV14ColumnsSorted.gxTpr_Columns.Sort("Order");
-         AV12GXV1 = 1;
-         while ( AV12GXV1 <= AV14ColumnsSorted.gxTpr_Columns.Count )
+         AV12ColumnIndex = 1;
+         while ( AV12ColumnIndex <= AV14ColumnsSorted.gxTpr_Columns.Count )
          {
-            ((SdtWWPColumnsSelector_Column)AV14ColumnsSorted.gxTpr_Columns.Item(AV12GXV1)).gxTpr_Order = (short)(AV12GXV1-1);
-            AV12GXV1 = (int)(AV12GXV1+1);
+            ((SdtWWPColumnsSelector_Column)AV14ColumnsSorted.gxTpr_Columns.Item(AV12ColumnIndex)).gxTpr_Order = (short)(AV12ColumnIndex-1);
+            AV12ColumnIndex = (int)(AV12ColumnIndex+1);
          }
       }
 
-      private int AV12GXV1 ;
-      private int AV13GXV2 ;
+      private int AV12ColumnIndex ;
+      private int AV13SavedColumnIndex ;
       private SdtWWPColumnsSelector AV8ColumnsSelectorSaved ;
       private SdtWWPColumnsSelector AV9ColumnsSelector ;
       private SdtWWPColumnsSelector AV14ColumnsSorted ;
