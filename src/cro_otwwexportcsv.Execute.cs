@@ -31,11 +31,11 @@ namespace GeneXus.Programs {
          // request.
          if ( StringUtil.StrCmp(StringUtil.RTrim( context.GetCookie( "GX_SESSION_ID")), "") == 0 )
          {
-            gxcookieaux = context.SetCookie( "GX_SESSION_ID", Encrypt64( Crypto.GetEncryptionKey( ), Crypto.GetServerKey( )), "", (DateTime)(DateTime.MinValue), "", (int)(context.GetHttpSecure( ))) ;
+            gxcookieaux = context.SetCookie( "GX_SESSION_ID", Encrypt64( Crypto.GetEncryptionKey( ), Crypto.GetServerKey( )), "", DateTime.MinValue, "", context.GetHttpSecure( )) ;
          }
          // GXKey is taken from the cookie on every request, so it must follow the cookie step
          // above; swapping the two would decrypt an empty value on a first visit.
-         GXKey = (String)(Decrypt64( context.GetCookie( "GX_SESSION_ID"), Crypto.GetServerKey( ))) ;
+         GXKey = Decrypt64( context.GetCookie( "GX_SESSION_ID"), Crypto.GetServerKey( )) ;
          // The first request parameter is read only once, while nGotPars is still 0.
          if ( nGotPars == 0 )
          {
@@ -120,11 +120,7 @@ namespace GeneXus.Programs {
 
       void executePrivate( )
       {
-         // The authorization result comes back through an out parameter into a temporary and is
-         // then copied to AV8IsAuthorized.
-         GXt_boolean1 = AV8IsAuthorized;
-         new GeneXus.Programs.wwpbaseobjects.secgamisauthbyfunctionalitykey(context ).execute( "cro_otww_Execute", out  GXt_boolean1) ;
-         AV8IsAuthorized = GXt_boolean1;
+         new GeneXus.Programs.wwpbaseobjects.secgamisauthbyfunctionalitykey(context ).execute( "cro_otww_Execute", out  AV8IsAuthorized) ;
          // Without the "cro_otww_Execute" right, no file is created and no filters are read.
          // Control goes straight to the redirect check and cleanup.
          if ( AV8IsAuthorized )
@@ -185,7 +181,7 @@ namespace GeneXus.Programs {
          AV14Random = (int)(NumberUtil.Random( )*10000);
          // Str pads the number to a width of 8 and Trim removes that padding again, so 4271 gives
          // the name "CRO_OTWWExportCSV-4271.csv" with no spaces in it.
-         AV12Filename = "CRO_OTWWExportCSV-" + StringUtil.Trim( StringUtil.Str( (decimal)(AV14Random), 8, 0)) + ".csv";
+         AV12Filename = "CRO_OTWWExportCSV-" + StringUtil.Trim( StringUtil.Str( AV14Random, 8, 0)) + ".csv";
          AV11TextFile.Source = AV12Filename;
          AV11TextFile.Create();
          // S121 is called after Create and again after OpenWrite. If it sets returnInSub, this
@@ -212,7 +208,7 @@ namespace GeneXus.Programs {
          if ( AV45GridState.gxTpr_Dynamicfilters.Count >= 1 )
          {
             // The collection is 1-based here: Item(1) is the first filter and Item(3) the third.
-            AV43GridStateDynamicFilter = ((GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_DynamicFilter)AV45GridState.gxTpr_Dynamicfilters.Item(1));
+            AV43GridStateDynamicFilter = AV45GridState.gxTpr_Dynamicfilters.Item(1);
             AV32DynamicFiltersSelector1 = AV43GridStateDynamicFilter.gxTpr_Selected;
             // Each selector fills its own variable plus the shared operator. If the selector
             // matches none of the branches, both the operator and every value variable keep
@@ -331,7 +327,7 @@ namespace GeneXus.Programs {
                // This flag turns true whenever a second filter exists, even if its selector
                // matches none of the branches below.
                AV35DynamicFiltersEnabled2 = true;
-               AV43GridStateDynamicFilter = ((GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_DynamicFilter)AV45GridState.gxTpr_Dynamicfilters.Item(2));
+               AV43GridStateDynamicFilter = AV45GridState.gxTpr_Dynamicfilters.Item(2);
                AV36DynamicFiltersSelector2 = AV43GridStateDynamicFilter.gxTpr_Selected;
                if ( StringUtil.StrCmp(AV36DynamicFiltersSelector2, "CRO_CCS") == 0 )
                {
@@ -439,7 +435,7 @@ namespace GeneXus.Programs {
                   // Like the second flag, this turns true whenever a third filter exists, whatever
                   // its selector is.
                   AV39DynamicFiltersEnabled3 = true;
-                  AV43GridStateDynamicFilter = ((GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_DynamicFilter)AV45GridState.gxTpr_Dynamicfilters.Item(3));
+                  AV43GridStateDynamicFilter = AV45GridState.gxTpr_Dynamicfilters.Item(3);
                   AV40DynamicFiltersSelector3 = AV43GridStateDynamicFilter.gxTpr_Selected;
                   if ( StringUtil.StrCmp(AV40DynamicFiltersSelector3, "CRO_CCS") == 0 )
                   {

@@ -899,7 +899,7 @@ namespace GeneXus.Programs
          {
             // The loop reuses AV18ColumnsSelector_Column as its cursor. The appended columns were
             // already added to the collection, so rebinding the variable does not drop them.
-            AV18ColumnsSelector_Column = ((SdtWWPColumnsSelector_Column)AV16ColumnsSelector.gxTpr_Columns.Item(AV159HeaderColumnIndex));
+            AV18ColumnsSelector_Column = AV16ColumnsSelector.gxTpr_Columns.Item(AV159HeaderColumnIndex);
             // Hidden columns are skipped entirely and leave no empty field behind. Rows written
             // under this header line up with it only if they follow the same sorted order and the
             // same visibility filter.
@@ -911,7 +911,7 @@ namespace GeneXus.Programs
                // Example: a title "Num;Int" is written as "Num,Int".
                AV15TextFileLine = AV15TextFileLine + ";" + StringUtil.StringReplace( AV18ColumnsSelector_Column.gxTpr_Displayname, ";", ",");
             }
-            AV159HeaderColumnIndex = (int)(AV159HeaderColumnIndex+1);
+            AV159HeaderColumnIndex = AV159HeaderColumnIndex+1;
          }
          // With no visible column the line stays empty, and nothing is written, not even a blank
          // line.

@@ -388,7 +388,7 @@ public partial class cro_otwwexportcsv : GXWebProcedure, System.Web.SessionState
       pr_default.execute(0, new Object[] {lV163Cro_otwwds_3_cro_ccs1, lV163Cro_otwwds_3_cro_ccs1, lV164Cro_otwwds_4_cro_numot1, lV164Cro_otwwds_4_cro_numot1, lV165Cro_otwwds_5_cro_tipoot1, lV165Cro_otwwds_5_cro_tipoot1, lV166Cro_otwwds_6_cro_cliente1, lV166Cro_otwwds_6_cro_cliente1, lV167Cro_otwwds_7_cro_patente1, lV167Cro_otwwds_7_cro_patente1, lV168Cro_otwwds_8_cro_marcacomp1, lV168Cro_otwwds_8_cro_marcacomp1, lV169Cro_otwwds_9_cro_modelocod1, lV169Cro_otwwds_9_cro_modelocod1, lV170Cro_otwwds_10_cro_totalreb1, lV170Cro_otwwds_10_cro_totalreb1, lV171Cro_otwwds_11_cro_totalren1, lV171Cro_otwwds_11_cro_totalren1, lV172Cro_otwwds_12_cro_foliointerno1, lV172Cro_otwwds_12_cro_foliointerno1, AV173Cro_otwwds_13_cro_homologado1, AV173Cro_otwwds_13_cro_homologado1, AV173Cro_otwwds_13_cro_homologado1, AV174Cro_otwwds_14_cro_fechadev1, AV174Cro_otwwds_14_cro_fechadev1, AV174Cro_otwwds_14_cro_fechadev1, AV174Cro_otwwds_14_cro_fechadev1, AV175Cro_otwwds_15_cro_fechadev_to1, AV176Cro_otwwds_16_cro_fechafact1, AV176Cro_otwwds_16_cro_fechafact1, AV176Cro_otwwds_16_cro_fechafact1, AV176Cro_otwwds_16_cro_fechafact1, AV177Cro_otwwds_17_cro_fechafact_to1, AV178Cro_otwwds_18_cro_fechafactgar1, AV178Cro_otwwds_18_cro_fechafactgar1, AV178Cro_otwwds_18_cro_fechafactgar1, AV178Cro_otwwds_18_cro_fechafactgar1, AV179Cro_otwwds_19_cro_fechafactgar_to1, AV180Cro_otwwds_20_cro_fechagdd1, AV180Cro_otwwds_20_cro_fechagdd1, AV180Cro_otwwds_20_cro_fechagdd1, AV180Cro_otwwds_20_cro_fechagdd1, AV181Cro_otwwds_21_cro_fechagdd_to1, AV182Cro_otwwds_22_cro_fechaorden1, AV182Cro_otwwds_22_cro_fechaorden1, AV182Cro_otwwds_22_cro_fechaorden1, AV182Cro_otwwds_22_cro_fechaorden1, AV183Cro_otwwds_23_cro_fechaorden_to1, AV184Cro_otwwds_24_cro_cargafecha1, AV184Cro_otwwds_24_cro_cargafecha1, AV184Cro_otwwds_24_cro_cargafecha1, AV184Cro_otwwds_24_cro_cargafecha1, AV185Cro_otwwds_25_cro_cargafecha_to1, lV186Cro_otwwds_26_cro_cargahora1, lV186Cro_otwwds_26_cro_cargahora1, lV187Cro_otwwds_27_cro_cargausuario1, lV187Cro_otwwds_27_cro_cargausuario1, lV191Cro_otwwds_31_cro_ccs2, lV191Cro_otwwds_31_cro_ccs2, lV192Cro_otwwds_32_cro_numot2, lV192Cro_otwwds_32_cro_numot2, lV193Cro_otwwds_33_cro_tipoot2, lV193Cro_otwwds_33_cro_tipoot2, lV194Cro_otwwds_34_cro_cliente2, lV194Cro_otwwds_34_cro_cliente2, lV195Cro_otwwds_35_cro_patente2, lV195Cro_otwwds_35_cro_patente2, lV196Cro_otwwds_36_cro_marcacomp2, lV196Cro_otwwds_36_cro_marcacomp2, lV197Cro_otwwds_37_cro_modelocod2, lV197Cro_otwwds_37_cro_modelocod2, lV198Cro_otwwds_38_cro_totalreb2, lV198Cro_otwwds_38_cro_totalreb2, lV199Cro_otwwds_39_cro_totalren2, lV199Cro_otwwds_39_cro_totalren2, lV200Cro_otwwds_40_cro_foliointerno2, lV200Cro_otwwds_40_cro_foliointerno2, AV201Cro_otwwds_41_cro_homologado2, AV201Cro_otwwds_41_cro_homologado2, AV201Cro_otwwds_41_cro_homologado2, AV202Cro_otwwds_42_cro_fechadev2, AV202Cro_otwwds_42_cro_fechadev2, AV202Cro_otwwds_42_cro_fechadev2, AV202Cro_otwwds_42_cro_fechadev2, AV203Cro_otwwds_43_cro_fechadev_to2, AV204Cro_otwwds_44_cro_fechafact2, AV204Cro_otwwds_44_cro_fechafact2, AV204Cro_otwwds_44_cro_fechafact2, AV204Cro_otwwds_44_cro_fechafact2, AV205Cro_otwwds_45_cro_fechafact_to2, AV206Cro_otwwds_46_cro_fechafactgar2, AV206Cro_otwwds_46_cro_fechafactgar2, AV206Cro_otwwds_46_cro_fechafactgar2, AV206Cro_otwwds_46_cro_fechafactgar2, AV207Cro_otwwds_47_cro_fechafactgar_to2, AV208Cro_otwwds_48_cro_fechagdd2, AV208Cro_otwwds_48_cro_fechagdd2, AV208Cro_otwwds_48_cro_fechagdd2, AV208Cro_otwwds_48_cro_fechagdd2, AV209Cro_otwwds_49_cro_fechagdd_to2, AV210Cro_otwwds_50_cro_fechaorden2, AV210Cro_otwwds_50_cro_fechaorden2, AV210Cro_otwwds_50_cro_fechaorden2, AV210Cro_otwwds_50_cro_fechaorden2, AV211Cro_otwwds_51_cro_fechaorden_to2, AV212Cro_otwwds_52_cro_cargafecha2, AV212Cro_otwwds_52_cro_cargafecha2, AV212Cro_otwwds_52_cro_cargafecha2, AV212Cro_otwwds_52_cro_cargafecha2, AV213Cro_otwwds_53_cro_cargafecha_to2, lV214Cro_otwwds_54_cro_cargahora2, lV214Cro_otwwds_54_cro_cargahora2, lV215Cro_otwwds_55_cro_cargausuario2, lV215Cro_otwwds_55_cro_cargausuario2, lV219Cro_otwwds_59_cro_ccs3, lV219Cro_otwwds_59_cro_ccs3, lV220Cro_otwwds_60_cro_numot3, lV220Cro_otwwds_60_cro_numot3, lV221Cro_otwwds_61_cro_tipoot3, lV221Cro_otwwds_61_cro_tipoot3, lV222Cro_otwwds_62_cro_cliente3, lV222Cro_otwwds_62_cro_cliente3, lV223Cro_otwwds_63_cro_patente3, lV223Cro_otwwds_63_cro_patente3, lV224Cro_otwwds_64_cro_marcacomp3, lV224Cro_otwwds_64_cro_marcacomp3, lV225Cro_otwwds_65_cro_modelocod3, lV225Cro_otwwds_65_cro_modelocod3, lV226Cro_otwwds_66_cro_totalreb3, lV226Cro_otwwds_66_cro_totalreb3, lV227Cro_otwwds_67_cro_totalren3, lV227Cro_otwwds_67_cro_totalren3, lV228Cro_otwwds_68_cro_foliointerno3, lV228Cro_otwwds_68_cro_foliointerno3, AV229Cro_otwwds_69_cro_homologado3, AV229Cro_otwwds_69_cro_homologado3, AV229Cro_otwwds_69_cro_homologado3, AV230Cro_otwwds_70_cro_fechadev3, AV230Cro_otwwds_70_cro_fechadev3, AV230Cro_otwwds_70_cro_fechadev3, AV230Cro_otwwds_70_cro_fechadev3, AV231Cro_otwwds_71_cro_fechadev_to3, AV232Cro_otwwds_72_cro_fechafact3, AV232Cro_otwwds_72_cro_fechafact3, AV232Cro_otwwds_72_cro_fechafact3, AV232Cro_otwwds_72_cro_fechafact3, AV233Cro_otwwds_73_cro_fechafact_to3, AV234Cro_otwwds_74_cro_fechafactgar3, AV234Cro_otwwds_74_cro_fechafactgar3, AV234Cro_otwwds_74_cro_fechafactgar3, AV234Cro_otwwds_74_cro_fechafactgar3, AV235Cro_otwwds_75_cro_fechafactgar_to3, AV236Cro_otwwds_76_cro_fechagdd3, AV236Cro_otwwds_76_cro_fechagdd3, AV236Cro_otwwds_76_cro_fechagdd3, AV236Cro_otwwds_76_cro_fechagdd3, AV237Cro_otwwds_77_cro_fechagdd_to3, AV238Cro_otwwds_78_cro_fechaorden3, AV238Cro_otwwds_78_cro_fechaorden3, AV238Cro_otwwds_78_cro_fechaorden3, AV238Cro_otwwds_78_cro_fechaorden3, AV239Cro_otwwds_79_cro_fechaorden_to3, AV240Cro_otwwds_80_cro_cargafecha3, AV240Cro_otwwds_80_cro_cargafecha3, AV240Cro_otwwds_80_cro_cargafecha3, AV240Cro_otwwds_80_cro_cargafecha3, AV241Cro_otwwds_81_cro_cargafecha_to3, lV242Cro_otwwds_82_cro_cargahora3, lV242Cro_otwwds_82_cro_cargahora3, lV243Cro_otwwds_83_cro_cargausuario3, lV243Cro_otwwds_83_cro_cargausuario3, lV244Cro_otwwds_84_tfcro_ccs, AV245Cro_otwwds_85_tfcro_ccs_sel, lV246Cro_otwwds_86_tfcro_numot, AV247Cro_otwwds_87_tfcro_numot_sel, lV248Cro_otwwds_88_tfcro_tipoot, AV249Cro_otwwds_89_tfcro_tipoot_sel, lV250Cro_otwwds_90_tfcro_cliente, AV251Cro_otwwds_91_tfcro_cliente_sel, lV252Cro_otwwds_92_tfcro_patente, AV253Cro_otwwds_93_tfcro_patente_sel, lV254Cro_otwwds_94_tfcro_marcacomp, AV255Cro_otwwds_95_tfcro_marcacomp_sel, lV256Cro_otwwds_96_tfcro_modelocod, AV257Cro_otwwds_97_tfcro_modelocod_sel, lV258Cro_otwwds_98_tfcro_totalreb, AV259Cro_otwwds_99_tfcro_totalreb_sel, lV260Cro_otwwds_100_tfcro_totalren, AV261Cro_otwwds_101_tfcro_totalren_sel, lV262Cro_otwwds_102_tfcro_foliointerno, AV263Cro_otwwds_103_tfcro_foliointerno_sel, AV264Cro_otwwds_104_tfcro_homologado, AV265Cro_otwwds_105_tfcro_homologado_to, AV266Cro_otwwds_106_tfcro_fechadev, AV267Cro_otwwds_107_tfcro_fechadev_to, AV268Cro_otwwds_108_tfcro_fechafact, AV269Cro_otwwds_109_tfcro_fechafact_to, AV270Cro_otwwds_110_tfcro_fechafactgar, AV271Cro_otwwds_111_tfcro_fechafactgar_to, AV272Cro_otwwds_112_tfcro_fechagdd, AV273Cro_otwwds_113_tfcro_fechagdd_to, AV274Cro_otwwds_114_tfcro_fechaorden, AV275Cro_otwwds_115_tfcro_fechaorden_to, AV276Cro_otwwds_116_tfcro_cargafecha, AV277Cro_otwwds_117_tfcro_cargafecha_to, lV278Cro_otwwds_118_tfcro_cargahora, AV279Cro_otwwds_119_tfcro_cargahora_sel, lV280Cro_otwwds_120_tfcro_cargausuario, AV281Cro_otwwds_121_tfcro_cargausuario_sel});
       // Reads rows until the cursor reports end of data (status 101). If no order matches, the
       // loop body never runs, and no lines are written here.
-      while ( (pr_default.getStatus(0) != 101) )
+      while ( pr_default.getStatus(0) != 101 )
       {
          // Copies the current row out of the cursor buffers. The n-prefixed flags record whether
          // each value came back null. Every value is copied whether or not its column is visible,
@@ -708,15 +708,14 @@ public partial class cro_otwwexportcsv : GXWebProcedure, System.Web.SessionState
          if ( returnInSub )
          {
             pr_default.close(0);
-            returnInSub = true;
-            if (true) return;
+            return;
          }
          // Walks the column selector in its stored order, which sets the order of fields in every
          // exported line. The selector collection is indexed from 1.
          AV282RowColumnIndex = 1 ;
-         while ( AV282RowColumnIndex <= ((System.Collections.Generic.List<GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column>)AV16ColumnsSelector.gxTpr_Columns).Count )
+         while ( AV282RowColumnIndex <= AV16ColumnsSelector.gxTpr_Columns.Count )
          {
-            AV18ColumnsSelector_Column = ((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV16ColumnsSelector.gxTpr_Columns.Item(AV282RowColumnIndex));
+            AV18ColumnsSelector_Column = AV16ColumnsSelector.gxTpr_Columns.Item(AV282RowColumnIndex);
             // Hidden columns add neither a value nor a separator.
             if ( AV18ColumnsSelector_Column.gxTpr_Isvisible )
             {
@@ -732,83 +731,73 @@ public partial class cro_otwwexportcsv : GXWebProcedure, System.Web.SessionState
                // as visible.
                if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_CCS") == 0 )
                {
-                  GXt_char2 = AV15TextFileLine;
                   // Any ";" inside the value becomes "," so the value cannot split into two
                   // fields. The cleaned text is then passed through wwp_export_securetext, and its
                   // result is what gets appended.
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A582CRO_CCS, ";", ","), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A582CRO_CCS, ";", ","), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_NumOT") == 0 )
                {
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A583CRO_NumOT, ";", ","), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A583CRO_NumOT, ";", ","), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_TipoOT") == 0 )
                {
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A584CRO_TipoOT, ";", ","), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A584CRO_TipoOT, ";", ","), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_Cliente") == 0 )
                {
                   // For free-text columns, line feeds (char 10) are also replaced by spaces so one
                   // order stays on one line of the file. Only char 10 is replaced.
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
+                  AV31NewLine = StringUtil.Chr( 10);
                   // Separators are replaced before line feeds. Both replacements run before
                   // wwp_export_securetext sees the value.
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A585CRO_Cliente, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A585CRO_Cliente, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_Patente") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A586CRO_Patente, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A586CRO_Patente, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_MarcaComp") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A587CRO_MarcaComp, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A587CRO_MarcaComp, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_ModeloCod") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A819CRO_ModeloCod, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A819CRO_ModeloCod, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_TotalREB") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A589CRO_TotalREB, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A589CRO_TotalREB, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_TotalREN") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A590CRO_TotalREN, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A590CRO_TotalREN, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_FolioInterno") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A963CRO_FolioInterno, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A963CRO_FolioInterno, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_Homologado") == 0 )
                {
                   // This is a number with no text cleaning. It is written with a width of 1 and no
                   // decimals, so 0 becomes "0" and 1 becomes "1".
-                  AV15TextFileLine += StringUtil.Str( (decimal)(A979CRO_Homologado), 1, 0);
+                  AV15TextFileLine += StringUtil.Str( A979CRO_Homologado, 1, 0);
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_FechaDev") == 0 )
                {
@@ -841,323 +830,277 @@ public partial class cro_otwwexportcsv : GXWebProcedure, System.Web.SessionState
                {
                   // Time and user columns replace ";" but not line feeds, unlike the free-text
                   // columns.
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A1004CRO_CargaHora, ";", ","), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A1004CRO_CargaHora, ";", ","), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_CargaUsuario") == 0 )
                {
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A1002CRO_CargaUsuario, ";", ","), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A1002CRO_CargaUsuario, ";", ","), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_AAIC") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A591CRO_AAIC, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A591CRO_AAIC, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_Agente") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A592CRO_Agente, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A592CRO_Agente, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_Agregado") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A593CRO_Agregado, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A593CRO_Agregado, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_ASRec") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A820CRO_ASRec, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A820CRO_ASRec, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_ASDev") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A821CRO_ASDev, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A821CRO_ASDev, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_ASInt") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A822CRO_ASInt, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A822CRO_ASInt, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_Cant") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A597CRO_Cant, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A597CRO_Cant, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_CantEntrega") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A823CRO_CantEntrega, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A823CRO_CantEntrega, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_CarpNum") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A824CRO_CarpNum, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A824CRO_CarpNum, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_CasoPres") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A825CRO_CasoPres, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A825CRO_CasoPres, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_CatOrden") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A826CRO_CatOrden, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A826CRO_CatOrden, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_CHRACLI") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A827CRO_CHRACLI, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A827CRO_CHRACLI, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_CHRAINT") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A924CRO_CHRAINT, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A924CRO_CHRAINT, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_CLTrab") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A828CRO_CLTrab, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A828CRO_CLTrab, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_TasaComp") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A829CRO_TasaComp, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A829CRO_TasaComp, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_Departamento") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A605CRO_Departamento, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A605CRO_Departamento, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_Descripcion") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A606CRO_Descripcion, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A606CRO_Descripcion, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_SistemaAnt") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A830CRO_SistemaAnt, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A830CRO_SistemaAnt, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_DsctoEncabCL") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A831CRO_DsctoEncabCL, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A831CRO_DsctoEncabCL, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_DsctoEncabGar") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A832CRO_DsctoEncabGar, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A832CRO_DsctoEncabGar, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_DsctoEncabInt") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A833CRO_DsctoEncabInt, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A833CRO_DsctoEncabInt, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_DsctoEncabTotal") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A834CRO_DsctoEncabTotal, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A834CRO_DsctoEncabTotal, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_DsctoPosCL") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A835CRO_DsctoPosCL, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A835CRO_DsctoPosCL, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_DsctoPosGarl") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A836CRO_DsctoPosGarl, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A836CRO_DsctoPosGarl, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_DsctoPosInt") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A837CRO_DsctoPosInt, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A837CRO_DsctoPosInt, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_DsctoPosTotal") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A838CRO_DsctoPosTotal, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A838CRO_DsctoPosTotal, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_DsctoSubTotal") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A839CRO_DsctoSubTotal, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A839CRO_DsctoSubTotal, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_DsctoSubCL") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A840CRO_DsctoSubCL, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A840CRO_DsctoSubCL, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_DsctoSubGar") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A841CRO_DsctoSubGar, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A841CRO_DsctoSubGar, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_DsctoSubInt") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A842CRO_DsctoSubInt, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A842CRO_DsctoSubInt, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_EmpLeasing") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A843CRO_EmpLeasing, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A843CRO_EmpLeasing, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_EncabCostoVenta") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A844CRO_EncabCostoVenta, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A844CRO_EncabCostoVenta, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_EncabSumaFacInt") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A845CRO_EncabSumaFacInt, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A845CRO_EncabSumaFacInt, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_EncabSumaRepCLBruta") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A846CRO_EncabSumaRepCLBruta, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A846CRO_EncabSumaRepCLBruta, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_EncabSumaRepCLNeta") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A847CRO_EncabSumaRepCLNeta, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A847CRO_EncabSumaRepCLNeta, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_EncabSumaRepGar") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A848CRO_EncabSumaRepGar, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A848CRO_EncabSumaRepGar, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_EnvioGrpCliente") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A849CRO_EnvioGrpCliente, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A849CRO_EnvioGrpCliente, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_EstadoGDD") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A850CRO_EstadoGDD, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A850CRO_EstadoGDD, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_EstadoFact") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A851CRO_EstadoFact, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A851CRO_EstadoFact, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_EstadoImprGar") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A926CRO_EstadoImprGar, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A926CRO_EstadoImprGar, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_EstadoRep") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A853CRO_EstadoRep, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A853CRO_EstadoRep, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_EstadoSub") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A854CRO_EstadoSub, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A854CRO_EstadoSub, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_EstadoOrden") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A855CRO_EstadoOrden, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A855CRO_EstadoOrden, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_FacColecSN") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A856CRO_FacColecSN, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A856CRO_FacColecSN, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_FechadeFact") == 0 )
                {
@@ -1166,119 +1109,103 @@ public partial class cro_otwwexportcsv : GXWebProcedure, System.Web.SessionState
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_FormaPago") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A863CRO_FormaPago, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A863CRO_FormaPago, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_GarTrab") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A864CRO_GarTrab, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A864CRO_GarTrab, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_GM") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A642CRO_GM, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A642CRO_GM, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_GrpCLFact") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A865CRO_GrpCLFact, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A865CRO_GrpCLFact, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_GrpCliente") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A866CRO_GrpCliente, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A866CRO_GrpCliente, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_GrpDscto") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A867CRO_GrpDscto, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A867CRO_GrpDscto, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_GrpCLEfectivo") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A868CRO_GrpCLEfectivo, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A868CRO_GrpCLEfectivo, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_ID") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A647CRO_ID, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A647CRO_ID, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_IDIVA") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A869CRO_IDIVA, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A869CRO_IDIVA, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_InformeCF") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A870CRO_InformeCF, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A870CRO_InformeCF, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_InformeNora") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A871CRO_InformeNora, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A871CRO_InformeNora, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_IVACL") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A872CRO_IVACL, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A872CRO_IVACL, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_Leas") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A652CRO_Leas, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A652CRO_Leas, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_LeasGrpCliente") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A873CRO_LeasGrpCliente, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A873CRO_LeasGrpCliente, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_LecturaKM") == 0 )
                {
-                  AV15TextFileLine += StringUtil.Trim( StringUtil.Str( (decimal)(A874CRO_LecturaKM), 12, 0));
+                  AV15TextFileLine += StringUtil.Trim( StringUtil.Str( A874CRO_LecturaKM, 12, 0));
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_LimitePedido") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A875CRO_LimitePedido, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A875CRO_LimitePedido, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_LimiteInt") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A925CRO_LimiteInt, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A925CRO_LimiteInt, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_ListoHasta") == 0 )
                {
@@ -1287,325 +1214,279 @@ public partial class cro_otwwexportcsv : GXWebProcedure, System.Web.SessionState
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_MandanteVNVU") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A877CRO_MandanteVNVU, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A877CRO_MandanteVNVU, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_ManejoImp") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A878CRO_ManejoImp, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A878CRO_ManejoImp, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_MarcaDesc") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A879CRO_MarcaDesc, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A879CRO_MarcaDesc, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_MarcaCod") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A880CRO_MarcaCod, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A880CRO_MarcaCod, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_MatCL") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A881CRO_MatCL, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A881CRO_MatCL, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_MatGar") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A882CRO_MatGar, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A882CRO_MatGar, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_MatInt") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A883CRO_MatInt, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A883CRO_MatInt, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_MatPintura") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A884CRO_MatPintura, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A884CRO_MatPintura, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_Mecanico") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A666CRO_Mecanico, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A666CRO_Mecanico, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_MKB") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A667CRO_MKB, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A667CRO_MKB, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_ModeloDesc") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A885CRO_ModeloDesc, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A885CRO_ModeloDesc, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_ModoOrden") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A886CRO_ModoOrden, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A886CRO_ModoOrden, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_ModoTipoOrden") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A887CRO_ModoTipoOrden, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A887CRO_ModoTipoOrden, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_ModuloVNVU") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A888CRO_ModuloVNVU, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A888CRO_ModuloVNVU, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_NumAS") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A889CRO_NumAS, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A889CRO_NumAS, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_NumCF") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A890CRO_NumCF, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A890CRO_NumCF, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_NumComisVN") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A891CRO_NumComisVN, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A891CRO_NumComisVN, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_NumChasis") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A892CRO_NumChasis, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A892CRO_NumChasis, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_NumFactCL") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A893CRO_NumFactCL, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A893CRO_NumFactCL, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_NumFactGar") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A894CRO_NumFactGar, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A894CRO_NumFactGar, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_NumGDD") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A895CRO_NumGDD, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A895CRO_NumGDD, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_NumOrdenVU") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A896CRO_NumOrdenVU, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A896CRO_NumOrdenVU, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_NumPedido") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A897CRO_NumPedido, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A897CRO_NumPedido, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_NumPTExterno") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A898CRO_NumPTExterno, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A898CRO_NumPTExterno, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_NumRepExterno") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A899CRO_NumRepExterno, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A899CRO_NumRepExterno, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_NumSolicGar") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A900CRO_NumSolicGar, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A900CRO_NumSolicGar, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_NoNumeros") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A901CRO_NoNumeros, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A901CRO_NoNumeros, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_NombreAs") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A902CRO_NombreAs, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A902CRO_NombreAs, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_NumFactInt") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A903CRO_NumFactInt, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A903CRO_NumFactInt, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_OrigenOrden") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A904CRO_OrigenOrden, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A904CRO_OrigenOrden, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_PaqAhorro") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A905CRO_PaqAhorro, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A905CRO_PaqAhorro, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_PC") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A689CRO_PC, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A689CRO_PC, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_Pos") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A690CRO_Pos, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A690CRO_Pos, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_PosBruta") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A906CRO_PosBruta, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A906CRO_PosBruta, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_PosNeta") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A907CRO_PosNeta, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A907CRO_PosNeta, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_PosSumaFacInt") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A908CRO_PosSumaFacInt, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A908CRO_PosSumaFacInt, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_PosCostoVenta") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A909CRO_PosCostoVenta, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A909CRO_PosCostoVenta, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_PosTablaPT") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A910CRO_PosTablaPT, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A910CRO_PosTablaPT, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_PosSumREPCLBruta") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A911CRO_PosSumREPCLBruta, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A911CRO_PosSumREPCLBruta, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_PosSumREPCLNeta") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A912CRO_PosSumREPCLNeta, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A912CRO_PosSumREPCLNeta, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_PosSumREPGar") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A913CRO_PosSumREPGar, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A913CRO_PosSumREPGar, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_PrecioPrestPTIG") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A914CRO_PrecioPrestPTIG, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A914CRO_PrecioPrestPTIG, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_Proveedor") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A700CRO_Proveedor, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A700CRO_Proveedor, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_PV") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A701CRO_PV, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A701CRO_PV, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_PVOrigen") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A927CRO_PVOrigen, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A927CRO_PVOrigen, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_RazonTransfHist") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A915CRO_RazonTransfHist, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A915CRO_RazonTransfHist, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_Recepcion") == 0 )
                {
@@ -1614,17 +1495,15 @@ public partial class cro_otwwexportcsv : GXWebProcedure, System.Web.SessionState
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_ReceptorFact") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A916CRO_ReceptorFact, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A916CRO_ReceptorFact, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_Reclamo") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A706CRO_Reclamo, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A706CRO_Reclamo, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_Registro") == 0 )
                {
@@ -1633,163 +1512,141 @@ public partial class cro_otwwexportcsv : GXWebProcedure, System.Web.SessionState
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_SE") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A708CRO_SE, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A708CRO_SE, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_Seguro") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A709CRO_Seguro, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A709CRO_Seguro, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_SUB") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A710CRO_SUB, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A710CRO_SUB, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_SubCostoVenta") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A928CRO_SubCostoVenta, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A928CRO_SubCostoVenta, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_SubSumaFacInt") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A929CRO_SubSumaFacInt, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A929CRO_SubSumaFacInt, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_SubSumaRepCLBruta") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A930CRO_SubSumaRepCLBruta, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A930CRO_SubSumaRepCLBruta, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_SubSumaRepCLNeta") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A931CRO_SubSumaRepCLNeta, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A931CRO_SubSumaRepCLNeta, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_SubSumaRepGAR") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A932CRO_SubSumaRepGAR, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A932CRO_SubSumaRepGAR, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_SumaMat") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A933CRO_SumaMat, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A933CRO_SumaMat, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_SumaTrab") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A934CRO_SumaTrab, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A934CRO_SumaTrab, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_SumaTotalRepSubBruta") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A935CRO_SumaTotalRepSubBruta, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A935CRO_SumaTotalRepSubBruta, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_SumaTotalRepSubNeta") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A936CRO_SumaTotalRepSubNeta, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A936CRO_SumaTotalRepSubNeta, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_Texto") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A720CRO_Texto, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A720CRO_Texto, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_TiempoObj") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A922CRO_TiempoObj, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A922CRO_TiempoObj, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_TipoAcc") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A937CRO_TipoAcc, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A937CRO_TipoAcc, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_TipoRecep") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A938CRO_TipoRecep, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A938CRO_TipoRecep, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_TipoDev") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A939CRO_TipoDev, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A939CRO_TipoDev, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_TipoMov") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A940CRO_TipoMov, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A940CRO_TipoMov, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_TipoProd") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A941CRO_TipoProd, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A941CRO_TipoProd, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_TrabINT") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A942CRO_TrabINT, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A942CRO_TrabINT, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_Usuario") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A728CRO_Usuario, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A728CRO_Usuario, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CRO_ValoracionREPPVS") == 0 )
                {
-                  AV31NewLine = StringUtil.Chr( (char)(10));
-                  GXt_char2 = AV15TextFileLine;
-                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A923CRO_ValoracionREPPVS, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
-                  AV15TextFileLine += GXt_char2;
+                  AV31NewLine = StringUtil.Chr( 10);
+                  new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A923CRO_ValoracionREPPVS, ";", ","), AV31NewLine, " "), out  secureText) ;
+                  AV15TextFileLine += secureText;
                }
                // Counts every visible column of every exported order. It is not reset here, so
                // after the loop it holds the number of orders times the number of visible columns.
-               AV25VisibleColumnCount = (int)(AV25VisibleColumnCount+1);
+               AV25VisibleColumnCount = AV25VisibleColumnCount+1;
             }
-            AV282RowColumnIndex = (int)(AV282RowColumnIndex+1);
+            AV282RowColumnIndex = AV282RowColumnIndex+1;
          }
          // Runs after the line is complete and before it is written. If it asks to return, the
          // cursor is closed first, and the line for this order is not written.
@@ -1797,15 +1654,11 @@ public partial class cro_otwwexportcsv : GXWebProcedure, System.Web.SessionState
          if ( returnInSub )
          {
             pr_default.close(0);
-            returnInSub = true;
-            if (true) return;
+            return;
          }
-         if ( true )
-         {
-            // Each order becomes exactly one line. The line feed replacement above keeps a value
-            // from breaking it.
-            AV11TextFile.WriteLine(AV15TextFileLine);
-         }
+         // Each order becomes exactly one line. The line feed replacement above keeps a value
+         // from breaking it.
+         AV11TextFile.WriteLine(AV15TextFileLine);
          // Advances to the next row only after the current line is written. The buffers copied at
          // the top of the loop hold this row until then.
          pr_default.readNext(0);

@@ -101,9 +101,7 @@ namespace GeneXus.Programs {
          new GeneXus.Programs.wwpbaseobjects.wwp_columnsselector_add(context ).execute( ref  AV16ColumnsSelector,  "CRO_CargaFecha",  "",  "Carga Fecha",  true,  "") ;
          new GeneXus.Programs.wwpbaseobjects.wwp_columnsselector_add(context ).execute( ref  AV16ColumnsSelector,  "CRO_CargaHora",  "",  "Carga Hora",  true,  "") ;
          new GeneXus.Programs.wwpbaseobjects.wwp_columnsselector_add(context ).execute( ref  AV16ColumnsSelector,  "CRO_CargaUsuario",  "",  "Carga Usuario",  true,  "") ;
-         GXt_char2 = AV21UserCustomValue;
-         new GeneXus.Programs.wwpbaseobjects.loadcolumnsselectorstate(context ).execute(  "CRO_OTWWColumnsSelector", out  GXt_char2) ;
-         AV21UserCustomValue = GXt_char2;
+         new GeneXus.Programs.wwpbaseobjects.loadcolumnsselectorstate(context ).execute(  "CRO_OTWWColumnsSelector", out  AV21UserCustomValue) ;
          // RTrim makes a value made only of blanks count as empty. In that case the defaults above
          // stay unchanged.
          if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV21UserCustomValue)) )
@@ -133,13 +131,13 @@ namespace GeneXus.Programs {
          {
             AV45GridState.FromXml(AV20Session.Get("CRO_OTWWGridState"), null, "", "");
          }
-         AV29OrderedBy = (short)(AV45GridState.gxTpr_Orderedby);
+         AV29OrderedBy = AV45GridState.gxTpr_Orderedby;
          AV30OrderedDsc = AV45GridState.gxTpr_Ordereddsc;
          // The filter collection is 1-based, so the index runs from 1 to Count inclusive.
          AV283FilterValueIndex = 1;
          while ( AV283FilterValueIndex <= AV45GridState.gxTpr_Filtervalues.Count )
          {
-            AV46GridStateFilterValue = ((GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_FilterValue)AV45GridState.gxTpr_Filtervalues.Item(AV283FilterValueIndex));
+            AV46GridStateFilterValue = AV45GridState.gxTpr_Filtervalues.Item(AV283FilterValueIndex);
             // Names are matched exactly and case-sensitively against upper-case keys. A name that
             // matches no key is skipped. If a name appears more than once, its last value wins.
             if ( StringUtil.StrCmp(AV46GridStateFilterValue.gxTpr_Name, "TFCRO_CCS") == 0 )
@@ -279,7 +277,7 @@ namespace GeneXus.Programs {
             {
                AV112TFCRO_CargaUsuario_Sel = AV46GridStateFilterValue.gxTpr_Value;
             }
-            AV283FilterValueIndex = (int)(AV283FilterValueIndex+1);
+            AV283FilterValueIndex = AV283FilterValueIndex+1;
          }
          // Runs after every filter has been read, so it sees the fully restored state. Its
          // returnInSub result is passed up to the caller.

@@ -124,7 +124,7 @@ namespace GeneXus.Programs
 		private string lV280Cro_otwwds_120_tfcro_cargausuario ;
 		private string A1004CRO_CargaHora ;
 		private string A1002CRO_CargaUsuario ;
-		private string GXt_char2 ;
+		private string secureText ;
 		/// <summary>
 		/// Each dynamic date filter is a from/to pair of the same column, for example
 		/// AV127CRO_FechaDev1 with AV128CRO_FechaDev_To1. DateTime is a value type, so neither end
@@ -242,12 +242,7 @@ namespace GeneXus.Programs
 		private DateTime A876CRO_ListoHasta ;
 		private bool entryPointCalled ;
 		private bool toggleJsOutput ;
-		/// <summary>
-		/// AV8IsAuthorized is the result of the rights check. GXt_boolean1 is a separate bool of
-		/// the same type, declared next to it.
-		/// </summary>
 		private bool AV8IsAuthorized ;
-		private bool GXt_boolean1 ;
 		private bool returnInSub ;
 		/// <summary>
 		/// Only slots 2 and 3 have an enabled flag, here and in the Cro_otwwds copies (AV188 and

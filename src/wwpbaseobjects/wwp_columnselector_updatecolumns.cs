@@ -31,20 +31,20 @@ namespace GeneXus.Programs.wwpbaseobjects {
          AV12ColumnIndex = 1;
          while ( AV12ColumnIndex <= AV9ColumnsSelector.gxTpr_Columns.Count )
          {
-            AV10Column = ((SdtWWPColumnsSelector_Column)AV9ColumnsSelector.gxTpr_Columns.Item(AV12ColumnIndex));
+            AV10Column = AV9ColumnsSelector.gxTpr_Columns.Item(AV12ColumnIndex);
             AV13SavedColumnIndex = 1;
             while ( AV13SavedColumnIndex <= AV8ColumnsSelectorSaved.gxTpr_Columns.Count )
             {
-               AV11ColumnSaved = ((SdtWWPColumnsSelector_Column)AV8ColumnsSelectorSaved.gxTpr_Columns.Item(AV13SavedColumnIndex));
+               AV11ColumnSaved = AV8ColumnsSelectorSaved.gxTpr_Columns.Item(AV13SavedColumnIndex);
                if ( StringUtil.StrCmp(AV11ColumnSaved.gxTpr_Columnname, AV10Column.gxTpr_Columnname) == 0 )
                {
                   AV10Column.gxTpr_Isvisible = AV11ColumnSaved.gxTpr_Isvisible;
                   AV10Column.gxTpr_Order = AV11ColumnSaved.gxTpr_Order;
                   break;
                }
-               AV13SavedColumnIndex = (int)(AV13SavedColumnIndex+1);
+               AV13SavedColumnIndex = AV13SavedColumnIndex+1;
             }
-            AV12ColumnIndex = (int)(AV12ColumnIndex+1);
+            AV12ColumnIndex = AV12ColumnIndex+1;
          }
          AV14ColumnsSorted = new SdtWWPColumnsSelector(context);
          AV14ColumnsSorted.gxTpr_Columns.AddRange(AV9ColumnsSelector.gxTpr_Columns);
@@ -52,8 +52,8 @@ namespace GeneXus.Programs.wwpbaseobjects {
          AV12ColumnIndex = 1;
          while ( AV12ColumnIndex <= AV14ColumnsSorted.gxTpr_Columns.Count )
          {
-            ((SdtWWPColumnsSelector_Column)AV14ColumnsSorted.gxTpr_Columns.Item(AV12ColumnIndex)).gxTpr_Order = (short)(AV12ColumnIndex-1);
-            AV12ColumnIndex = (int)(AV12ColumnIndex+1);
+            AV14ColumnsSorted.gxTpr_Columns.Item(AV12ColumnIndex).gxTpr_Order = (short)(AV12ColumnIndex-1);
+            AV12ColumnIndex = AV12ColumnIndex+1;
          }
       }
 
