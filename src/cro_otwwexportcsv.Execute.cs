@@ -128,31 +128,31 @@ namespace GeneXus.Programs {
             new GeneXus.Programs.wwpbaseobjects.loadwwpcontext(context ).execute( out  AV9WWPContext) ;
             // The steps run in a fixed order. Any step can set returnInSub to stop the ones after
             // it, and cleanup runs before the early return as well.
-            S111 ();
+            OpenFile ();
             if ( returnInSub )
             {
                cleanup();
                return;
             }
-            S201 ();
+            LoadGridState ();
             if ( returnInSub )
             {
                cleanup();
                return;
             }
-            S141 ();
+            WriteHeader ();
             if ( returnInSub )
             {
                cleanup();
                return;
             }
-            S161 ();
+            WriteRows ();
             if ( returnInSub )
             {
                cleanup();
                return;
             }
-            S191 ();
+            CloseFile ();
             if ( returnInSub )
             {
                cleanup();
@@ -173,7 +173,7 @@ namespace GeneXus.Programs {
       /// This routine creates the export file under a random name and opens it for writing. It
       /// resets returnInSub first, so a value left over from an earlier step cannot stop it.
       /// </summary>
-      protected void S111( )
+      protected void OpenFile( )
       {
          returnInSub = false;
          // If NumberUtil.Random returns a value in [0, 1), the cast truncates it to a whole number
@@ -184,14 +184,14 @@ namespace GeneXus.Programs {
          AV12Filename = "CRO_OTWWExportCSV-" + StringUtil.Trim( StringUtil.Str( AV14Random, 8, 0)) + ".csv";
          AV11TextFile.Source = AV12Filename;
          AV11TextFile.Create();
-         // S121 is called after Create and again after OpenWrite. If it sets returnInSub, this
+         // WriteError is called after Create and again after OpenWrite. If it sets returnInSub, this
          // routine stops and so does executePrivate, which then never reaches the later steps.
-         S121 ();
+         WriteError ();
          if (returnInSub) return;
          // The file is opened for writing only after Create, so the two calls must stay in this
          // order.
          AV11TextFile.OpenWrite("");
-         S121 ();
+         WriteError ();
          if (returnInSub) return;
       }
 
@@ -199,9 +199,8 @@ namespace GeneXus.Programs {
       /// This routine copies the grid's dynamic filters into the variables for each filter number,
       /// 1 to 3, which are then used to narrow the rows.
       /// </summary>
-      protected void S131( )
+      protected void LoadDynamicFilters( )
       {
-         /* 'LOADDYNAMICFILTERS' Routine */
          returnInSub = false;
          // Only the first three dynamic filters of the grid state are read. Any filter past the
          // third is ignored by this routine.

@@ -15,16 +15,16 @@ namespace GeneXus.Programs
       /// <summary>
       /// Builds the header line of the semicolon-separated file and writes it through AV11TextFile.
       /// The starting columns come from the selector saved in session under
-      /// "CRO_OTWWColumnsSelector", or from S151 when that entry is empty. A fixed set of 135
+      /// "CRO_OTWWColumnsSelector", or from LoadColumnsSelector when that entry is empty. A fixed set of 135
       /// work-order columns is then appended, all visible, the whole list is sorted by Order, and
       /// the display names of the visible columns are joined with ";". Example: visible titles
-      /// "AAIC" and "Agente", in that order, give the line "AAIC;Agente". If S151 sets returnInSub,
+      /// "AAIC" and "Agente", in that order, give the line "AAIC;Agente". If LoadColumnsSelector sets returnInSub,
       /// the method stops before anything is appended or written.
       /// </summary>
-      protected void S141( )
+      protected void WriteHeader( )
       {
          // Other subroutines also set this shared flag. Clearing it first means the check after
-         // S151 reacts only to what S151 does in this call, not to a value left over from an
+         // LoadColumnsSelector reacts only to what LoadColumnsSelector does in this call, not to a value left over from an
          // earlier subroutine.
          returnInSub = false;
          // The line is built by appending to itself, so it must start empty. Otherwise text from
@@ -44,11 +44,11 @@ namespace GeneXus.Programs
          }
          else
          {
-            // With nothing in session, S151 is the only source of the starting columns. Whatever
+            // With nothing in session, LoadColumnsSelector is the only source of the starting columns. Whatever
             // Count it leaves behind sets the first Order handed out below.
-            S151 ();
+            LoadColumnsSelector ();
             // Leaves before the fixed columns are appended and before any line is written, so an
-            // early exit from S151 produces no header at all.
+            // early exit from LoadColumnsSelector produces no header at all.
             if (returnInSub) return;
          }
          // Each appended column is a new object, and the variable is pointed at it before any
@@ -886,7 +886,7 @@ namespace GeneXus.Programs
          AV18ColumnsSelector_Column.gxTpr_Displayname = "Valoracion REPPVS";
          AV18ColumnsSelector_Column.gxTpr_Order = (short)(AV16ColumnsSelector.gxTpr_Columns.Count+1);
          AV16ColumnsSelector.gxTpr_Columns.Add(AV18ColumnsSelector_Column, 0);
-         // Sorting by Order merges the loaded or S151 columns with the appended ones. Each
+         // Sorting by Order merges the loaded or LoadColumnsSelector columns with the appended ones. Each
          // appended column's Order is above the Count at the moment it was added. It therefore
          // follows every earlier column whose Order is no greater than that Count. An earlier
          // column with a larger Order can land among the appended ones.

@@ -14,7 +14,7 @@ using GeneXus.Search;
 namespace GeneXus.Programs {
 public partial class cro_otwwexportcsv : GXWebProcedure, System.Web.SessionState.IRequiresSessionState
 {
-   protected void S161( )
+   protected void WriteRows( )
    {
       returnInSub = false;
       AV161Cro_otwwds_1_dynamicfiltersselector1 = AV32DynamicFiltersSelector1;
@@ -704,7 +704,7 @@ public partial class cro_otwwexportcsv : GXWebProcedure, System.Web.SessionState
          AV15TextFileLine = "";
          // Runs before any column text is added for this order. If it asks to return, the cursor
          // is closed first so it is not left open, and nothing is written for this order.
-         S172( ) ;
+         BeforeBuildingLine( ) ;
          if ( returnInSub )
          {
             pr_default.close(0);
@@ -1650,7 +1650,7 @@ public partial class cro_otwwexportcsv : GXWebProcedure, System.Web.SessionState
          }
          // Runs after the line is complete and before it is written. If it asks to return, the
          // cursor is closed first, and the line for this order is not written.
-         S182( ) ;
+         BeforeWritingLine( ) ;
          if ( returnInSub )
          {
             pr_default.close(0);

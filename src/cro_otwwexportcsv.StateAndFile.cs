@@ -8,16 +8,15 @@ using GeneXus.Http.Server;
 namespace GeneXus.Programs {
    public partial class cro_otwwexportcsv : GXWebProcedure
    {
-      protected void S191( )
+      protected void CloseFile( )
       {
-         /* 'CLOSEFILE' Routine */
          returnInSub = false;
          // The file is closed before its error code is read, so an error raised while closing is
          // still reported.
          AV11TextFile.Close();
          // Writes the error text to the response when the file has an error code. It sets
          // returnInSub, and this routine then stops without attaching any file.
-         S121( ) ;
+         WriteError( ) ;
          if (returnInSub) return;
          if ( AV11TextFile.ErrCode == 0 )
          {
@@ -41,9 +40,8 @@ namespace GeneXus.Programs {
       /// Runs only when the file's error code is non-zero; otherwise it changes nothing but
       /// returnInSub.
       /// </summary>
-      protected void S121( )
+      protected void WriteError( )
       {
-         /* 'WRITEERROR' Routine */
          returnInSub = false;
          if ( AV11TextFile.ErrCode != 0 )
          {
@@ -75,9 +73,8 @@ namespace GeneXus.Programs {
       /// Builds the export columns with their default settings, then applies the user's saved
       /// column choice on top.
       /// </summary>
-      protected void S151( )
+      protected void LoadColumnsSelector( )
       {
-         /* 'LOADCOLUMNSSELECTOR' Routine */
          returnInSub = false;
          AV16ColumnsSelector = new GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector(context);
          // The order of these calls sets the default column order. Each column starts as visible,
@@ -117,9 +114,8 @@ namespace GeneXus.Programs {
       /// Restores the grid's sort order and column filters so the export matches what the user sees
       /// in the grid.
       /// </summary>
-      protected void S201( )
+      protected void LoadGridState( )
       {
-         /* 'LOADGRIDSTATE' Routine */
          returnInSub = false;
          // State in the current session takes priority. The stored state is loaded only when the
          // session holds no value for this key.
@@ -281,16 +277,16 @@ namespace GeneXus.Programs {
          }
          // Runs after every filter has been read, so it sees the fully restored state. Its
          // returnInSub result is passed up to the caller.
-         S131( ) ;
+         LoadDynamicFilters( ) ;
          if (returnInSub) return;
       }
 
-      protected void S172( )
+      protected void BeforeBuildingLine( )
       {
          returnInSub = false;
       }
 
-      protected void S182( )
+      protected void BeforeWritingLine( )
       {
          returnInSub = false;
       }
