@@ -1,6 +1,6 @@
 // Stand-in for the GeneXus runtime (not served by any registry): the namespaces that the generated
 // code names in a using line but from which it calls nothing. Each is declared empty so the using
-// lines of the first commit stay as they are.
+// lines stay as they are.
 namespace GeneXus.Cache { }
 namespace GeneXus.Data.ADO { }
 namespace GeneXus.Data.Engines { }

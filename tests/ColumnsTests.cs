@@ -5,7 +5,7 @@ using Xunit;
 
 namespace CroOtWwExportCsv.Tests
 {
-   // Column choice, saved state and refusal (issue 4).
+   // Column choice, saved state and refusal.
    public class ColumnsTests : ExportTestBase
    {
       static string Column( string name, bool visible, int order )

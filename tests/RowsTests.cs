@@ -4,7 +4,7 @@ using Xunit;
 
 namespace CroOtWwExportCsv.Tests
 {
-   // Rows of CRO_OT through the grid state's filters and sort (issue 3).
+   // Rows of CRO_OT through the grid state's filters and sort.
    public class RowsTests : ExportTestBase
    {
       [Fact]
